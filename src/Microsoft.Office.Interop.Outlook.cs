@@ -4,7 +4,6 @@ namespace Microsoft.Office.Interop.Outlook
 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
     using System.Reflection;
     
     
